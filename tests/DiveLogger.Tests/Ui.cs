@@ -61,6 +61,7 @@ namespace DiveLogger.Tests
         {
             int next = 0;
             var busy = new HashSet<Form>();
+            var seen = new HashSet<Form>();
             Exception error = null;
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
@@ -78,6 +79,7 @@ namespace DiveLogger.Tests
                 // waits on a window of its own.
                 Action<Form> step = steps[next++];
                 busy.Add(top);
+                seen.Add(top);
                 top.BeginInvoke((Action)(() =>
                 {
                     try { step(top); }
@@ -87,7 +89,14 @@ namespace DiveLogger.Tests
             };
             timer.Start();
             try { open(); }
-            finally { timer.Dispose(); }
+            finally
+            {
+                timer.Dispose();
+                // The program leaves its closed dialogs to the finalizer, which under Mono fails
+                // once the process is shutting down.
+                foreach (Form window in seen)
+                    window.Dispose();
+            }
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();
             if (next != steps.Length)
