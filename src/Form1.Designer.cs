@@ -201,6 +201,7 @@ namespace DiveLogger
             this.loggedDives.Size = new System.Drawing.Size(570, 359);
             this.loggedDives.TabIndex = 1;
             this.loggedDives.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.loggedDives_CellClick);
+            this.loggedDives.CellMouseUp += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.loggedDives_CellMouseUp);
             this.loggedDives.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.loggedDives_CellDoubleClick);
             this.loggedDives.KeyDown += new System.Windows.Forms.KeyEventHandler(this.loggedDives_KeyDown);
             this.loggedDives.KeyUp += new System.Windows.Forms.KeyEventHandler(this.loggedDives_KeyUp);

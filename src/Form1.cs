@@ -358,6 +358,15 @@ namespace DiveLogger
             ActivateSelection();
         }
 
+        /// <summary>
+        /// Mono raises CellClick on the mouse press, before the click moves the selection; CellMouseUp
+        /// comes after the selection has moved, on Mono as on Windows.
+        /// </summary>
+        private void loggedDives_CellMouseUp(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            ActivateSelection();
+        }
+
         #endregion
 
         private void btn_deleteDive_Click(object sender, EventArgs e)

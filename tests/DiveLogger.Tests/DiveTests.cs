@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -30,12 +31,20 @@ namespace DiveLogger.Tests
             return Ui.Get<DataGridView>(form, "loggedDives").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[2].Value).ToArray();
         }
 
-        /// <summary>Clicks a row of the log grid, as the user's click raises CellClick.</summary>
-        static void Select(Form form, int row, string handler = "OnCellClick")
+        /// <summary>Clicks a row of the log grid as the mouse does: a press and a release on one of its cells.</summary>
+        static void Select(Form form, int row)
         {
             var grid = Ui.Get<DataGridView>(form, "loggedDives");
-            grid.CurrentCell = grid.Rows[row].Cells[1];
-            typeof(DataGridView).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, row) });
+            Rectangle cell = grid.GetCellDisplayRectangle(1, row, false);
+            var mouse = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            Raise(grid, "OnMouseDown", mouse);
+            Raise(grid, "OnMouseUp", mouse);
+        }
+
+        /// <summary>Calls one of the grid's protected event raisers.</summary>
+        static void Raise(DataGridView grid, string handler, EventArgs e)
+        {
+            typeof(DataGridView).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(grid, new object[] { e });
         }
 
         [Fact]
@@ -193,7 +202,8 @@ namespace DiveLogger.Tests
                 Log("Wreck", Day.AddDays(1), 30, conditions: "0000", exposure: "0000");
                 Form1 main = Ui.Open();
                 Select(main, 0);
-                Ui.Modal(() => Select(main, 0, "OnCellDoubleClick"), dialog =>
+                // Mono's grid finds a double click's cell at the pointer, which a test can't move.
+                Ui.Modal(() => Raise(Ui.Get<DataGridView>(main, "loggedDives"), "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 0)), dialog =>
                 {
                     Assert.Equal("Edit Dive", dialog.Text);
                     Assert.Equal("Wreck", Ui.Get<TextBox>(dialog, "txt_location").Text);
@@ -225,13 +235,14 @@ namespace DiveLogger.Tests
                 Ui.Modal(() => Ui.Click(main, "btn_deleteDive"), box => box.DialogResult = DialogResult.No);
                 Assert.Equal(new[] { "Wreck", "Reef" }, Locations(main));
 
+                Select(main, 1);
                 Ui.Modal(() => Ui.Click(main, "btn_deleteDive"), box =>
                 {
                     Assert.Equal("Are you sure you want to delete this dive record?", Ui.MessageText(box));
                     box.DialogResult = DialogResult.Yes;
                 });
-                Assert.Equal(new[] { "Reef" }, Locations(main));
-                Assert.Equal("Reef", Ui.Text(main, "lab_diveLocation"));
+                Assert.Equal(new[] { "Wreck" }, Locations(main));
+                Assert.Equal("Wreck", Ui.Text(main, "lab_diveLocation"));
                 Assert.Equal("1", Ui.Text(main, "lbl_TotalNumberOfDives"));
 
                 Ui.Modal(() => Ui.Click(main, "btn_deleteDive"), box => box.DialogResult = DialogResult.Yes);

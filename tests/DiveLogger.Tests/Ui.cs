@@ -42,6 +42,9 @@ namespace DiveLogger.Tests
                 {
                     try { body(); }
                     catch (Exception e) { error = e; }
+                    // A failed test leaves its windows open, and the next test must start with none.
+                    foreach (Form left in Application.OpenForms.Cast<Form>().ToArray())
+                        left.Dispose();
                     done.Set();
                 });
                 done.Wait();
