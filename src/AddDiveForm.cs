@@ -122,9 +122,9 @@ namespace DiveLogger
                 return false;
             }
             
-            // Equal times are rejected. The comparison uses the pickers' full values, including
-            // their date parts.
-            if (pck_diveEndTime.Value <= pck_diveStartTime.Value)
+            // Equal times are rejected. Only the clock times are compared, as only they are saved,
+            // both on the chosen dive date.
+            if (pck_diveEndTime.Value.TimeOfDay <= pck_diveStartTime.Value.TimeOfDay)
             {
                 MessageBox.Show("Dive End Time cannot be before than Dive Start Time", "Input Error");
                 return false;
@@ -135,7 +135,7 @@ namespace DiveLogger
 
         private void bottomTimeCalc()
         {
-            var span = pck_diveEndTime.Value - pck_diveStartTime.Value;
+            var span = pck_diveEndTime.Value.TimeOfDay - pck_diveStartTime.Value.TimeOfDay;
             // The cast below truncates toward zero. 59 min 59 s gives 59, and a span less than a
             // minute negative gives 0, not a negative number.
             var totalminutes = span.TotalMilliseconds / 60000;

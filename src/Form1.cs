@@ -138,8 +138,7 @@ namespace DiveLogger
                 conn.Open();
                 using (var cmd = new SqlCeCommand("SELECT id,divelocation,divestarttime,diveduration FROM loggeddives order by divestarttime desc", conn))
                 {
-                    SqlCeDataReader rdr = cmd.ExecuteReader();
-
+                    using (SqlCeDataReader rdr = cmd.ExecuteReader())
                     while (rdr.Read())
                     {
                         // A row that fails to convert shows its message and is left out; the

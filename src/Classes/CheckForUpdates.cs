@@ -80,6 +80,7 @@ namespace DiveLogger.Classes
         /// </summary>
         private bool getLatestVersion()
         {
+            this.xmlVersionHTTPCollector.Clear();
             #region Download XML
             try
             {

@@ -116,13 +116,10 @@ namespace DiveLogger.Classes
                 using (SqlCeCommand cmd = new SqlCeCommand("SELECT divelocation, COUNT(*) AS count FROM loggeddives GROUP BY divelocation ORDER BY count DESC", db))
                 {
                     SqlCeDataReader r = cmd.ExecuteReader();
-                    // Read is not checked, so an empty table makes the GetString call below fail
-                    // instead of returning "0".
-                    r.Read();
 
-                    // The null check covers only the location. The string is built only when a
-                    // location is present.
-                    s = r.IsDBNull(0) ? "0" : r.GetString(0) + " (" + r.GetInt32(1).ToString() + " times)";
+                    // An empty table has no row and gives "0". The null check covers only the
+                    // location. The string is built only when a location is present.
+                    s = !r.Read() || r.IsDBNull(0) ? "0" : r.GetString(0) + " (" + r.GetInt32(1).ToString() + " times)";
                 }
             }
 
@@ -142,9 +139,8 @@ namespace DiveLogger.Classes
                 using (SqlCeCommand cmd = new SqlCeCommand("SELECT divelocation, divestarttime FROM loggeddives ORDER BY divemaxdepth DESC", db))
                 {
                     SqlCeDataReader r = cmd.ExecuteReader();
-                    r.Read();
 
-                    return r.IsDBNull(0) ? "0" : r.GetString(0);
+                    return !r.Read() || r.IsDBNull(0) ? "0" : r.GetString(0);
                 }
             }
         }
@@ -162,9 +158,8 @@ namespace DiveLogger.Classes
                 using (SqlCeCommand cmd = new SqlCeCommand("SELECT divelocation FROM loggeddives ORDER BY diveduration DESC", db))
                 {
                     SqlCeDataReader r = cmd.ExecuteReader();
-                    r.Read();
 
-                    return r.IsDBNull(0) ? "0" : r.GetString(0);
+                    return !r.Read() || r.IsDBNull(0) ? "0" : r.GetString(0);
                 }
             }
         }

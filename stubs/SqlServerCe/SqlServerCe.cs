@@ -106,20 +106,28 @@ namespace System.Data.SqlServerCe
         public void Dispose() { command.Dispose(); }
     }
 
-    public class SqlCeDataReader
+    public class SqlCeDataReader : IDisposable
     {
         readonly SqliteDataReader reader;
+        bool onRow;
 
         internal SqlCeDataReader(SqliteDataReader reader)
         {
             this.reader = reader;
         }
 
-        public bool Read() { return reader.Read(); }
-        public bool IsDBNull(int i) { return reader.IsDBNull(i); }
-        public string GetString(int i) { return reader.GetString(i); }
-        public int GetInt32(int i) { return reader.GetInt32(i); }
-        public long GetInt64(int i) { return reader.GetInt64(i); }
-        public DateTime GetDateTime(int i) { return reader.GetDateTime(i); }
+        /// <summary>Columns are read from the row the last Read reached; with none, SQL Server Compact throws.</summary>
+        SqliteDataReader Row
+        {
+            get { if (!onRow) throw new InvalidOperationException("No data exists for the row/column."); return reader; }
+        }
+
+        public bool Read() { return onRow = reader.Read(); }
+        public bool IsDBNull(int i) { return Row.IsDBNull(i); }
+        public string GetString(int i) { return Row.GetString(i); }
+        public int GetInt32(int i) { return Row.GetInt32(i); }
+        public long GetInt64(int i) { return Row.GetInt64(i); }
+        public DateTime GetDateTime(int i) { return Row.GetDateTime(i); }
+        public void Dispose() { reader.Dispose(); }
     }
 }

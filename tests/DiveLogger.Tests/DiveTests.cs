@@ -176,6 +176,10 @@ namespace DiveLogger.Tests
         {
             Ui.Run(() =>
             {
+                new DbUpdator().PerformDbUpdate();
+                var empty = new StatsCruncher();
+                Assert.Equal(new[] { "0", "0", "0" }, new[] { empty.MostPopularDiveLoc(), empty.DeepestDiveInfo(), empty.LongestDiveInfo() });
+
                 Log("Reef", Day, 40, depth: 12, weight: 5, conditions: "1100");
                 Log("Reef", Day.AddDays(1), 55, depth: 9, weight: 6, conditions: "1000");
                 Log("Wreck", Day.AddDays(2), 30, depth: 31, weight: 9, conditions: "1100");
