@@ -78,7 +78,7 @@ namespace DiveLogger
             txt_diveStartBar.Value = addDive.DiveStartBar;
             txt_diveEndBar.Value = addDive.DiveEndBar;
             txt_diveVisability.Value = addDive.DiveVisability;
-            txt_diveBottomDepth.Value = Convert.ToDecimal(addDive.BottomDepth);
+            txt_diveBottomDepth.Value = addDive.BottomDepth;
             txt_diveWeight.Value = addDive.DiveWeight;
             txt_diveComments.Text = addDive.DiveComments;
 
@@ -172,9 +172,9 @@ namespace DiveLogger
             // clock time. .Date drops it so the time is not added twice. For example, 14:30 plus
             // 14:30 would give 05:00 the next day. In add mode the picker starts at
             // DateTime.Today, which is midnight.
-            addDive.DiveStart = (addMode == false) ? pck_diveDate.Value.Date.Add(TimeSpan.Parse(pck_diveStartTime.Value.TimeOfDay.ToString())) : pck_diveDate.Value.Add(TimeSpan.Parse(pck_diveStartTime.Value.TimeOfDay.ToString()));
+            addDive.DiveStart = (addMode == false) ? pck_diveDate.Value.Date.Add(pck_diveStartTime.Value.TimeOfDay) : pck_diveDate.Value.Add(pck_diveStartTime.Value.TimeOfDay);
 
-            addDive.DiveEnd = (addMode == false) ? pck_diveDate.Value.Date.Add(TimeSpan.Parse(pck_diveEndTime.Value.TimeOfDay.ToString())) : pck_diveDate.Value.Add(TimeSpan.Parse(pck_diveEndTime.Value.TimeOfDay.ToString()));
+            addDive.DiveEnd = (addMode == false) ? pck_diveDate.Value.Date.Add(pck_diveEndTime.Value.TimeOfDay) : pck_diveDate.Value.Add(pck_diveEndTime.Value.TimeOfDay);
             addDive.DiveStartBar = (Int32)txt_diveStartBar.Value;
             addDive.DiveEndBar = (Int32)txt_diveEndBar.Value;
             addDive.DiveVisability = (Int32)txt_diveVisability.Value;
